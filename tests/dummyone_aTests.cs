@@ -49,6 +49,12 @@ namespace actacpststkm_.Tests
 			string sContextName = "name1";
 			string sServiceName = "service1";
 			string sTargetURL;
+			bool bServiceResult = false;
+			Ramco.VW.RT.Web.Core.IContext ISMContext = null;
+			Ramco.VW.RT.Web.Core.ISessionManager ISManager = null;
+			Ramco.VW.RT.Web.Core.IMessage IMsg = null;
+			Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler = null;
+			Ramco.VW.RT.Web.Core.IDataBroker IDBroker = null;
 
 			Xunit.Assert.True(oCallOut.Constructor_Start(ref htContextItems));
 			Xunit.Assert.True(oCallOut.Constructor_After_AddViewInfo(ref htContextItems));
@@ -71,6 +77,14 @@ namespace actacpststkm_.Tests
 			Xunit.Assert.Null(oCallOut.GetContextValue_Start(ref sContextName, ref htContextItems));
 			Xunit.Assert.True(oCallOut.PerformTask_Start("btnSave", "click", "", out sTargetURL, ref htContextItems));
 			Xunit.Assert.Equal("", sTargetURL);
+			Xunit.Assert.True(oCallOut.PerformTask_After_Context("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+			Xunit.Assert.Equal("", sTargetURL);
+			Xunit.Assert.True(oCallOut.PerformTask_Before_ExecuteService("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+			Xunit.Assert.Equal("", sTargetURL);
+			Xunit.Assert.True(oCallOut.PerformTask_After_ExecuteService("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+			Xunit.Assert.Equal("", sTargetURL);
+			Xunit.Assert.True(oCallOut.PerformTask_End("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+			Xunit.Assert.Equal("", sTargetURL);
 			Xunit.Assert.True(oCallOut.PerformTask_ErrHdlr("btnSave", "click", "", out sTargetURL, ref htContextItems, ref exx));
 			Xunit.Assert.Equal("", sTargetURL);
 
@@ -78,6 +92,7 @@ namespace actacpststkm_.Tests
 			Xunit.Assert.Same(exPassed, exx);
 			Xunit.Assert.Equal("name1", sContextName);
 			Xunit.Assert.Equal("service1", sServiceName);
+			Xunit.Assert.False(bServiceResult);
 		}
 
 		[Xunit.Fact]
