@@ -1253,8 +1253,7 @@ namespace actacpststkm_
 				Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 				Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
 				// The method name is passed as the message source, so the session message shows
-				// which call failed along with its argument values. The trailing "5" is passed
-				// through exactly as written.
+				// which call failed along with its argument values.
 				IMsg.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");
 			}
 			catch (System.Exception)
